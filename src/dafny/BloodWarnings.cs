@@ -4,117 +4,117 @@ using System.Collections;
 public class __default {
   public __default() {
   }
-  public static void GetBloodLevels(Dafny.Sequence<Blood> s1, out Dafny.Sequence<BloodTypeLevel> s2)
+  public static void GetBloodLevels(Dafny.Sequence<Blood> units, out Dafny.Sequence<BloodTypeLevel> levels)
   {
-    s2 = Dafny.Sequence<BloodTypeLevel>.Empty;
-    BloodTypeLevel _342_AP = null;
-    BloodTypeLevel _343_nextAP = new BloodTypeLevel();
-    _343_nextAP.__ctor(new BloodType(new BloodType_AP()));
-    _342_AP = _343_nextAP;
-    BloodTypeLevel _344_AN = null;
-    BloodTypeLevel _345_nextAN = new BloodTypeLevel();
-    _345_nextAN.__ctor(new BloodType(new BloodType_AN()));
-    _344_AN = _345_nextAN;
-    BloodTypeLevel _346_BP = null;
-    BloodTypeLevel _347_nextBP = new BloodTypeLevel();
-    _347_nextBP.__ctor(new BloodType(new BloodType_BP()));
-    _346_BP = _347_nextBP;
-    BloodTypeLevel _348_BN = null;
-    BloodTypeLevel _349_nextBN = new BloodTypeLevel();
-    _349_nextBN.__ctor(new BloodType(new BloodType_BN()));
-    _348_BN = _349_nextBN;
-    BloodTypeLevel _350_ABP = null;
-    BloodTypeLevel _351_nextABP = new BloodTypeLevel();
-    _351_nextABP.__ctor(new BloodType(new BloodType_ABP()));
-    _350_ABP = _351_nextABP;
-    BloodTypeLevel _352_ABN = null;
-    BloodTypeLevel _353_nextABN = new BloodTypeLevel();
-    _353_nextABN.__ctor(new BloodType(new BloodType_ABN()));
-    _352_ABN = _353_nextABN;
-    BloodTypeLevel _354_OP = null;
-    BloodTypeLevel _355_nextOP = new BloodTypeLevel();
-    _355_nextOP.__ctor(new BloodType(new BloodType_OP()));
-    _354_OP = _355_nextOP;
-    BloodTypeLevel _356_ON = null;
-    BloodTypeLevel _357_nextON = new BloodTypeLevel();
-    _357_nextON.__ctor(new BloodType(new BloodType_ON()));
-    _356_ON = _357_nextON;
-    BigInteger _358_i;
-    _358_i = BigInteger.Zero;
-    while ((_358_i) < (new BigInteger((s1).Length))) {
-      if (((s1).Select(_358_i)).blood__type.Equals(new BloodType(new BloodType_AP()))) {
-        (_342_AP).AddToTotal(((s1).Select(_358_i)).volume);
-      } else if (((s1).Select(_358_i)).blood__type.Equals(new BloodType(new BloodType_AN()))) {
-        (_344_AN).AddToTotal(((s1).Select(_358_i)).volume);
-      } else if (((s1).Select(_358_i)).blood__type.Equals(new BloodType(new BloodType_BP()))) {
-        (_346_BP).AddToTotal(((s1).Select(_358_i)).volume);
-      } else if (((s1).Select(_358_i)).blood__type.Equals(new BloodType(new BloodType_BN()))) {
-        (_348_BN).AddToTotal(((s1).Select(_358_i)).volume);
-      } else if (((s1).Select(_358_i)).blood__type.Equals(new BloodType(new BloodType_ABP()))) {
-        (_350_ABP).AddToTotal(((s1).Select(_358_i)).volume);
-      } else if (((s1).Select(_358_i)).blood__type.Equals(new BloodType(new BloodType_ABN()))) {
-        (_352_ABN).AddToTotal(((s1).Select(_358_i)).volume);
-      } else if (((s1).Select(_358_i)).blood__type.Equals(new BloodType(new BloodType_OP()))) {
-        (_354_OP).AddToTotal(((s1).Select(_358_i)).volume);
-      } else if (((s1).Select(_358_i)).blood__type.Equals(new BloodType(new BloodType_ON()))) {
-        (_356_ON).AddToTotal(((s1).Select(_358_i)).volume);
+    levels = Dafny.Sequence<BloodTypeLevel>.Empty;
+    BloodTypeLevel AP = null;
+    BloodTypeLevel nextAP = new BloodTypeLevel();
+    nextAP.__ctor(new BloodType(new BloodType_AP()));
+    AP = nextAP;
+    BloodTypeLevel AN = null;
+    BloodTypeLevel nextAN = new BloodTypeLevel();
+    nextAN.__ctor(new BloodType(new BloodType_AN()));
+    AN = nextAN;
+    BloodTypeLevel BP = null;
+    BloodTypeLevel nextBP = new BloodTypeLevel();
+    nextBP.__ctor(new BloodType(new BloodType_BP()));
+    BP = nextBP;
+    BloodTypeLevel BN = null;
+    BloodTypeLevel nextBN = new BloodTypeLevel();
+    nextBN.__ctor(new BloodType(new BloodType_BN()));
+    BN = nextBN;
+    BloodTypeLevel ABP = null;
+    BloodTypeLevel nextABP = new BloodTypeLevel();
+    nextABP.__ctor(new BloodType(new BloodType_ABP()));
+    ABP = nextABP;
+    BloodTypeLevel ABN = null;
+    BloodTypeLevel nextABN = new BloodTypeLevel();
+    nextABN.__ctor(new BloodType(new BloodType_ABN()));
+    ABN = nextABN;
+    BloodTypeLevel OP = null;
+    BloodTypeLevel nextOP = new BloodTypeLevel();
+    nextOP.__ctor(new BloodType(new BloodType_OP()));
+    OP = nextOP;
+    BloodTypeLevel ON = null;
+    BloodTypeLevel nextON = new BloodTypeLevel();
+    nextON.__ctor(new BloodType(new BloodType_ON()));
+    ON = nextON;
+    BigInteger i;
+    i = BigInteger.Zero;
+    while ((i) < (new BigInteger((units).Length))) {
+      if (((units).Select(i)).blood__type.Equals(new BloodType(new BloodType_AP()))) {
+        (AP).AddToTotal(((units).Select(i)).volume);
+      } else if (((units).Select(i)).blood__type.Equals(new BloodType(new BloodType_AN()))) {
+        (AN).AddToTotal(((units).Select(i)).volume);
+      } else if (((units).Select(i)).blood__type.Equals(new BloodType(new BloodType_BP()))) {
+        (BP).AddToTotal(((units).Select(i)).volume);
+      } else if (((units).Select(i)).blood__type.Equals(new BloodType(new BloodType_BN()))) {
+        (BN).AddToTotal(((units).Select(i)).volume);
+      } else if (((units).Select(i)).blood__type.Equals(new BloodType(new BloodType_ABP()))) {
+        (ABP).AddToTotal(((units).Select(i)).volume);
+      } else if (((units).Select(i)).blood__type.Equals(new BloodType(new BloodType_ABN()))) {
+        (ABN).AddToTotal(((units).Select(i)).volume);
+      } else if (((units).Select(i)).blood__type.Equals(new BloodType(new BloodType_OP()))) {
+        (OP).AddToTotal(((units).Select(i)).volume);
+      } else if (((units).Select(i)).blood__type.Equals(new BloodType(new BloodType_ON()))) {
+        (ON).AddToTotal(((units).Select(i)).volume);
       }
-      _358_i = (_358_i) + (BigInteger.One);
+      i = (i) + (BigInteger.One);
     }
-    s2 = Dafny.Sequence<BloodTypeLevel>.FromElements(new BloodTypeLevel[]{_342_AP, _344_AN, _346_BP, _348_BN, _350_ABP, _352_ABN, _354_OP, _356_ON});
+    levels = Dafny.Sequence<BloodTypeLevel>.FromElements(new BloodTypeLevel[]{AP, AN, BP, BN, ABP, ABN, OP, ON});
   }
   public static void Main()
   {
-    Blood _359_b1 = null;
-    Blood _360_cNext1 = new Blood();
-    _360_cNext1.__ctor(new BigInteger(1), new BloodType(new BloodType_AP()), new BigInteger(3), true, new BigInteger(100), Dafny.Sequence<char>.FromString("Central Clinic"), Dafny.Sequence<char>.FromString("John Doe"), Dafny.Sequence<char>.FromString("donor01@mail.example"), false);
-    _359_b1 = _360_cNext1;
-    Blood _361_b2 = null;
-    Blood _362_cNext2 = new Blood();
-    _362_cNext2.__ctor(new BigInteger(2), new BloodType(new BloodType_AN()), new BigInteger(3), true, new BigInteger(90), Dafny.Sequence<char>.FromString("Central Clinic"), Dafny.Sequence<char>.FromString("Steve Doe"), Dafny.Sequence<char>.FromString("donor02@mail.example"), false);
-    _361_b2 = _362_cNext2;
-    Blood _363_b3 = null;
-    Blood _364_cNext3 = new Blood();
-    _364_cNext3.__ctor(new BigInteger(3), new BloodType(new BloodType_BN()), new BigInteger(2), true, new BigInteger(70), Dafny.Sequence<char>.FromString("Central Clinic"), Dafny.Sequence<char>.FromString("Kate Doe"), Dafny.Sequence<char>.FromString("donor03@mail.example"), false);
-    _363_b3 = _364_cNext3;
-    Blood _365_b4 = null;
-    Blood _366_cNext4 = new Blood();
-    _366_cNext4.__ctor(new BigInteger(4), new BloodType(new BloodType_AP()), new BigInteger(8), true, new BigInteger(60), Dafny.Sequence<char>.FromString("Central Clinic"), Dafny.Sequence<char>.FromString("Kale Doe"), Dafny.Sequence<char>.FromString("donor04@mail.example"), false);
-    _365_b4 = _366_cNext4;
-    Blood _367_b5 = null;
-    Blood _368_cNext5 = new Blood();
-    _368_cNext5.__ctor(new BigInteger(5), new BloodType(new BloodType_OP()), new BigInteger(3), true, new BigInteger(30), Dafny.Sequence<char>.FromString("Central Clinic"), Dafny.Sequence<char>.FromString("Peter Doe"), Dafny.Sequence<char>.FromString("donor05@mail.example"), false);
-    _367_b5 = _368_cNext5;
-    Blood _369_b6 = null;
-    Blood _370_cNext6 = new Blood();
-    _370_cNext6.__ctor(new BigInteger(6), new BloodType(new BloodType_AP()), new BigInteger(10), true, new BigInteger(40), Dafny.Sequence<char>.FromString("Central Clinic"), Dafny.Sequence<char>.FromString("Parker Doe"), Dafny.Sequence<char>.FromString("donor06@mail.example"), false);
-    _369_b6 = _370_cNext6;
-    Blood _371_b7 = null;
-    Blood _372_cNext7 = new Blood();
-    _372_cNext7.__ctor(new BigInteger(7), new BloodType(new BloodType_AN()), new BigInteger(5), true, new BigInteger(40), Dafny.Sequence<char>.FromString("Central Clinic"), Dafny.Sequence<char>.FromString("Paul Doe"), Dafny.Sequence<char>.FromString("donor07@mail.example"), false);
-    _371_b7 = _372_cNext7;
-    Dafny.Sequence<Blood> _373_b = Dafny.Sequence<Blood>.Empty;
-    _373_b = Dafny.Sequence<Blood>.FromElements(new Blood[]{_359_b1, _361_b2, _363_b3, _365_b4, _367_b5, _369_b6, _371_b7});
-    Dafny.Sequence<BloodTypeLevel> _374_l = Dafny.Sequence<BloodTypeLevel>.Empty;
-    Dafny.Sequence<BloodTypeLevel> _out33;
-    GetBloodLevels(_373_b, out _out33);
-    _374_l = _out33;
-    BigInteger _375_i;
-    _375_i = BigInteger.Zero;
-    bool _376_warnings;
-    _376_warnings = false;
-    while ((_375_i) < (new BigInteger((_374_l).Length))) {
-      _376_warnings = false;
-      if ((((_374_l).Select(_375_i)).total) <= (new BigInteger(3))) {
-        _376_warnings = true;
+    Blood b1 = null;
+    Blood cNext1 = new Blood();
+    cNext1.__ctor(new BigInteger(1), new BloodType(new BloodType_AP()), new BigInteger(3), true, new BigInteger(100), Dafny.Sequence<char>.FromString("Central Clinic"), Dafny.Sequence<char>.FromString("John Doe"), Dafny.Sequence<char>.FromString("donor01@mail.example"), false);
+    b1 = cNext1;
+    Blood b2 = null;
+    Blood cNext2 = new Blood();
+    cNext2.__ctor(new BigInteger(2), new BloodType(new BloodType_AN()), new BigInteger(3), true, new BigInteger(90), Dafny.Sequence<char>.FromString("Central Clinic"), Dafny.Sequence<char>.FromString("Steve Doe"), Dafny.Sequence<char>.FromString("donor02@mail.example"), false);
+    b2 = cNext2;
+    Blood b3 = null;
+    Blood cNext3 = new Blood();
+    cNext3.__ctor(new BigInteger(3), new BloodType(new BloodType_BN()), new BigInteger(2), true, new BigInteger(70), Dafny.Sequence<char>.FromString("Central Clinic"), Dafny.Sequence<char>.FromString("Kate Doe"), Dafny.Sequence<char>.FromString("donor03@mail.example"), false);
+    b3 = cNext3;
+    Blood b4 = null;
+    Blood cNext4 = new Blood();
+    cNext4.__ctor(new BigInteger(4), new BloodType(new BloodType_AP()), new BigInteger(8), true, new BigInteger(60), Dafny.Sequence<char>.FromString("Central Clinic"), Dafny.Sequence<char>.FromString("Kale Doe"), Dafny.Sequence<char>.FromString("donor04@mail.example"), false);
+    b4 = cNext4;
+    Blood b5 = null;
+    Blood cNext5 = new Blood();
+    cNext5.__ctor(new BigInteger(5), new BloodType(new BloodType_OP()), new BigInteger(3), true, new BigInteger(30), Dafny.Sequence<char>.FromString("Central Clinic"), Dafny.Sequence<char>.FromString("Peter Doe"), Dafny.Sequence<char>.FromString("donor05@mail.example"), false);
+    b5 = cNext5;
+    Blood b6 = null;
+    Blood cNext6 = new Blood();
+    cNext6.__ctor(new BigInteger(6), new BloodType(new BloodType_AP()), new BigInteger(10), true, new BigInteger(40), Dafny.Sequence<char>.FromString("Central Clinic"), Dafny.Sequence<char>.FromString("Parker Doe"), Dafny.Sequence<char>.FromString("donor06@mail.example"), false);
+    b6 = cNext6;
+    Blood b7 = null;
+    Blood cNext7 = new Blood();
+    cNext7.__ctor(new BigInteger(7), new BloodType(new BloodType_AN()), new BigInteger(5), true, new BigInteger(40), Dafny.Sequence<char>.FromString("Central Clinic"), Dafny.Sequence<char>.FromString("Paul Doe"), Dafny.Sequence<char>.FromString("donor07@mail.example"), false);
+    b7 = cNext7;
+    Dafny.Sequence<Blood> units = Dafny.Sequence<Blood>.Empty;
+    units = Dafny.Sequence<Blood>.FromElements(new Blood[]{b1, b2, b3, b4, b5, b6, b7});
+    Dafny.Sequence<BloodTypeLevel> levels = Dafny.Sequence<BloodTypeLevel>.Empty;
+    Dafny.Sequence<BloodTypeLevel> levelsOut;
+    GetBloodLevels(units, out levelsOut);
+    levels = levelsOut;
+    BigInteger i;
+    i = BigInteger.Zero;
+    bool warnings;
+    warnings = false;
+    while ((i) < (new BigInteger((levels).Length))) {
+      warnings = false;
+      if ((((levels).Select(i)).total) <= (new BigInteger(3))) {
+        warnings = true;
       }
-      System.Console.Write((object)((_374_l).Select(_375_i)).blood__type);
+      System.Console.Write((object)((levels).Select(i)).blood__type);
       System.Console.Write((object)Dafny.Sequence<char>.FromString(" "));
-      System.Console.Write((object)((_374_l).Select(_375_i)).total);
+      System.Console.Write((object)((levels).Select(i)).total);
       System.Console.Write((object)Dafny.Sequence<char>.FromString(" "));
-      System.Console.Write(_376_warnings);
+      System.Console.Write(warnings);
       System.Console.Write((object)Dafny.Sequence<char>.FromString("\n"));
-      _375_i = (_375_i) + (BigInteger.One);
+      i = (i) + (BigInteger.One);
     }
   }
 }
@@ -310,7 +310,7 @@ public struct BloodType {
   }
 }
 public class Blood {
-  public bool @suitablity;
+  public bool @suitability;
   public bool @ordered;
   public Blood() {
     this.blood__id = BigInteger.Zero;
@@ -321,17 +321,17 @@ public class Blood {
     this.donor__name = Dafny.Sequence<char>.Empty;
     this.donor__email = Dafny.Sequence<char>.Empty;
   }
-  public void __ctor(BigInteger @id, BloodType @b, BigInteger @v, bool @s, BigInteger @u, Dafny.Sequence<char> @l, Dafny.Sequence<char> @dn, Dafny.Sequence<char> @de, bool @o)
+  public void __ctor(BigInteger @id, BloodType @bloodType, BigInteger @volume, bool @suitability, BigInteger @useByDate, Dafny.Sequence<char> @location, Dafny.Sequence<char> @donorName, Dafny.Sequence<char> @donorEmail, bool @ordered)
   {
     (this).blood__id = @id;
-    (this).blood__type = @b;
-    (this).volume = @v;
-    (this).@suitablity = @s;
-    (this).use__by__date = @u;
-    (this).location = @l;
-    (this).donor__name = @dn;
-    (this).donor__email = @de;
-    (this).@ordered = @o;
+    (this).blood__type = @bloodType;
+    (this).volume = @volume;
+    (this).@suitability = @suitability;
+    (this).use__by__date = @useByDate;
+    (this).location = @location;
+    (this).donor__name = @donorName;
+    (this).donor__email = @donorEmail;
+    (this).@ordered = @ordered;
   }
   public void OrderBlood()
   {
@@ -350,14 +350,14 @@ public class BloodTypeLevel {
     this.blood__type = default(BloodType);
     this.total = BigInteger.Zero;
   }
-  public void __ctor(BloodType @b)
+  public void __ctor(BloodType @bloodType)
   {
-    (this).blood__type = @b;
+    (this).blood__type = @bloodType;
     (this).total = new BigInteger(0);
   }
-  public void AddToTotal(BigInteger @v)
+  public void AddToTotal(BigInteger @volume)
   {
-    (this).total = (this).total + (@v);
+    (this).total = (this).total + (@volume);
   }
   public BloodType blood__type;
   public BigInteger total;

@@ -78,12 +78,12 @@ public class __default {
       if ((((levels).Select(i)).total) <= (new BigInteger(3))) {
         warnings = true;
       }
-      System.Console.Write((object)((levels).Select(i)).blood__type);
-      System.Console.Write((object)Dafny.Sequence<char>.FromString(" "));
-      System.Console.Write((object)((levels).Select(i)).total);
-      System.Console.Write((object)Dafny.Sequence<char>.FromString(" "));
+      System.Console.Write(((levels).Select(i)).blood__type);
+      System.Console.Write(Dafny.Sequence<char>.FromString(" "));
+      System.Console.Write(((levels).Select(i)).total);
+      System.Console.Write(Dafny.Sequence<char>.FromString(" "));
       System.Console.Write(warnings);
-      System.Console.Write((object)Dafny.Sequence<char>.FromString("\n"));
+      System.Console.Write(Dafny.Sequence<char>.FromString("\n"));
       i = (i) + (BigInteger.One);
     }
   }

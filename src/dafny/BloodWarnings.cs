@@ -323,7 +323,7 @@ public class BloodTypeLevel {
   public void __ctor(BloodType @bloodType)
   {
     (this).blood__type = @bloodType;
-    (this).total = new BigInteger(0);
+    (this).total = BigInteger.Zero;
   }
   public void AddToTotal(BigInteger @volume)
   {
